@@ -1,0 +1,9 @@
+namespace clipboard
+{
+    /// <summary>
+    /// MainWindow
+    /// </summary>
+    public partial class MainWindow : System.Windows.Window
+    {
+    }
+}

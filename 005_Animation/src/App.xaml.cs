@@ -1,0 +1,6 @@
+using System.Windows;
+
+namespace Animation {
+    public partial class App : Application {
+    }
+}
