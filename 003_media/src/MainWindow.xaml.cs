@@ -19,6 +19,7 @@ namespace media
 
         private void Window_Loaded(System.Object sender, System.Windows.RoutedEventArgs e)
         {
+            mediaElementVideo.Source = new System.Uri("c:\\mytemp\\gko.mp4", System.UriKind.Absolute);
         }
 
         private void buttonPlay_Click(System.Object sender, System.Windows.RoutedEventArgs e)
