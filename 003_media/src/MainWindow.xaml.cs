@@ -32,9 +32,14 @@ namespace media
             mediaElementVideo.Pause();
         }
 
+        private System.Windows.Media.MediaPlayer player;
+
         private void buttonMediaplayer_Click(System.Object sender, System.Windows.RoutedEventArgs e)
         {
-            System.Windows.Media.MediaPlayer player = new System.Windows.Media.MediaPlayer();
+            // Close the player of an earlier click, so it stops playing and lets go of the file.
+            if (player != null)
+                player.Close();
+            player = new System.Windows.Media.MediaPlayer();
             player.MediaOpened += new System.EventHandler(player_MediaOpened);
             player.Open(new System.Uri("c:\\mytemp\\gko.mp4", System.UriKind.Absolute));
         }
