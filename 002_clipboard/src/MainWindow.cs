@@ -13,7 +13,7 @@ namespace clipboard
             InitializeComponent();
         }
 
-        private void MenuItem_Click(object sender, RoutedEventArgs e)
+        private void CopyAsRtf_Click(object sender, RoutedEventArgs e)
         {
             // Select the content in the richTextBox
             System.Windows.Documents.FlowDocument flowDocument = richTextBoxClipboard.Document;
@@ -32,13 +32,13 @@ namespace clipboard
             }
         }
 
-        private void MenuItem_Click_2(object sender, RoutedEventArgs e)
+        private void Paste_Click(object sender, RoutedEventArgs e)
         {
             //Allows you to paste from the clipboard into the richTextbox
             this.richTextBoxClipboard.Paste();
         }
 
-        private void MenuItem_Click_4(object sender, RoutedEventArgs e)
+        private void Copy_Click(object sender, RoutedEventArgs e)
         {
             // Copies only the current selection, keeping its formatting, and with no selection
             // nothing new goes to the clipboard.
@@ -47,7 +47,7 @@ namespace clipboard
         //Accesses the input of the clipboard,
         //strips off the text formatting from the input,
         //and outputs text to the textblock
-        private void MenuItem_Click_1(object sender, RoutedEventArgs e)
+        private void Display_Click(object sender, RoutedEventArgs e)
         {
             //Get the data object currently held by the clipboard
             IDataObject memory = System.Windows.Clipboard.GetDataObject();
@@ -69,7 +69,7 @@ namespace clipboard
         /// <summary>
         /// Unlike Display, this leaves the previous text in place when the clipboard holds no text.
         /// </summary>
-        private void MenuItem_Click_3(object sender, RoutedEventArgs e)
+        private void DisplayText_Click(object sender, RoutedEventArgs e)
         {
            // if clipboard contains text, display text to textblock
            if (System.Windows.Clipboard.ContainsText())
