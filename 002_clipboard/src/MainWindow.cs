@@ -22,13 +22,13 @@ namespace clipboard
             System.Windows.Documents.TextRange textRange = new System.Windows.Documents.TextRange(flowDocument.ContentStart, flowDocument.ContentEnd);
             // TextRange.Save writes RTF as bytes, so the stream is decoded back to a string here
             // because the clipboard gets the RTF as text rather than as the raw stream.
-            using (Stream xamlRtf = new MemoryStream())
+            using (MemoryStream rtfStream = new MemoryStream())
             {
                 // Save the range to the stream as Rtf.
-                textRange.Save(xamlRtf, DataFormats.Rtf);
+                textRange.Save(rtfStream, DataFormats.Rtf);
 
                 // Place Rtf on clipboard.
-                System.Windows.Clipboard.SetData(DataFormats.Rtf, Encoding.UTF8.GetString((xamlRtf as MemoryStream).ToArray()));
+                System.Windows.Clipboard.SetData(DataFormats.Rtf, Encoding.UTF8.GetString(rtfStream.ToArray()));
             }
         }
 
