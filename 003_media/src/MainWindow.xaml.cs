@@ -66,8 +66,8 @@ namespace media
             time.Maximum = mediaElementVideo.NaturalDuration.TimeSpan.TotalMilliseconds;
             // Volume and speed are copied from the sliders here, since slider changes made before
             // the media opened only applied to the element's properties.
-            mediaElementVideo.Volume = (double)volume.Value;
-            mediaElementVideo.SpeedRatio = (double)speed.Value;
+            mediaElementVideo.Volume = volume.Value;
+            mediaElementVideo.SpeedRatio = speed.Value;
         }
 
         private void speed_ValueChanged(object sender, System.Windows.RoutedPropertyChangedEventArgs<double> e)
@@ -75,13 +75,13 @@ namespace media
             // Slider value changes can fire during InitializeComponent, before the media element
             // field has been assigned.
             if (mediaElementVideo != null)
-                mediaElementVideo.SpeedRatio = (double)speed.Value;
+                mediaElementVideo.SpeedRatio = speed.Value;
         }
 
         private void volume_ValueChanged(object sender, System.Windows.RoutedPropertyChangedEventArgs<double> e)
         {
             if (mediaElementVideo != null)
-                mediaElementVideo.Volume = (double)volume.Value;
+                mediaElementVideo.Volume = volume.Value;
         }
 
         private void time_ValueChanged(object sender, System.Windows.RoutedPropertyChangedEventArgs<double> e)
