@@ -86,11 +86,9 @@ namespace media
 
         private void time_ValueChanged(object sender, System.Windows.RoutedPropertyChangedEventArgs<double> e)
         {
-            // Despite the name, this holds milliseconds, matching the slider's range set when the
-            // media opens.
-            int seconds = (int)time.Value;
-            TimeSpan ts = new TimeSpan(0, 0, 0, 0, seconds);
-            mediaElementVideo.Position = ts;
+            // The value is in milliseconds, matching the slider's range set when the media opens.
+            int milliseconds = (int)time.Value;
+            mediaElementVideo.Position = new TimeSpan(0, 0, 0, 0, milliseconds);
         }
     }
 }
