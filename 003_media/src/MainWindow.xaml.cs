@@ -46,7 +46,7 @@ namespace media
 
         private void player_MediaOpened(object sender, System.EventArgs e)
         {
-            System.Windows.Media.MediaPlayer player = ((System.Windows.Media.MediaPlayer)(sender));
+            System.Windows.Media.MediaPlayer player = (System.Windows.Media.MediaPlayer)sender;
             System.Windows.Media.VideoDrawing videoDrawing = new System.Windows.Media.VideoDrawing();
             // The drawing takes the video's native pixel size, which is only known once the media
             // has opened.
