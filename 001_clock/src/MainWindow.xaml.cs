@@ -20,13 +20,13 @@ namespace clock
         /// </summary>
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            MediaTimeline mediaTimeline1 = new MediaTimeline(new Uri("c:\\mytemp\\kaamos2010.avi", UriKind.Absolute));
+            MediaTimeline mediaTimeline = new MediaTimeline(new Uri("c:\\mytemp\\kaamos2010.avi", UriKind.Absolute));
             // Duration caps playback at five seconds of media time, even if the file runs longer.
-            mediaTimeline1.Duration = new Duration(new TimeSpan(0,0,5));
+            mediaTimeline.Duration = new Duration(new TimeSpan(0,0,5));
             // Setting Clock hands playback control to the clock, so the element's own Play, Pause
             // and Stop calls throw while a clock is attached; playback must go through
             // Clock.Controller.
-            mediaElementVideo.Clock = mediaTimeline1.CreateClock();
+            mediaElementVideo.Clock = mediaTimeline.CreateClock();
             mediaElementVideo.Clock.Controller.Begin();
         }
 
